@@ -30,7 +30,8 @@ namespace WpfApplication1
         {
             // Only asks the helper's main window to close; the helper may still stay open, for
             // example to prompt about unsaved text.
-            Freestylerprocess.CloseMainWindow();    //尝试关闭  
+            if (!Freestylerprocess.HasExited)
+                Freestylerprocess.CloseMainWindow();    //尝试关闭  
             // Frees this object's handle; it does not end the helper.
             Freestylerprocess.Close();    
         }
